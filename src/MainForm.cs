@@ -289,7 +289,8 @@ namespace Neoforce_GUI_Builder
                     ma = reg.Match(i);
                     // The key is the child name and the value is the container name, so a child
                     // with two Add lines makes this Add throw.
-                    if (ma.Success)
+                    // A child whose type is unknown was removed from Components and keeps no lines.
+                    if (ma.Success && getControlType(Components, ma.Groups["name"].Value) != "-")
                         controls.Add(ma.Groups["name"].Value, MyVal.Key.Split(' ').Last());
                 }
             foreach (KeyValuePair<string, string> my in controls)
@@ -337,7 +338,8 @@ namespace Neoforce_GUI_Builder
             List<string> disconnect = new List<string>();
             string pattern1 = @"^[\w \.]*Location\s*=\s*new\s*[\w \.]*\(\s*(?<XCoord>\d+)\s*,\s*(?<YCoord>\d+)\s*\)\s*;";
             string pattern3 = @"^[\w \.]*Size\s*=\s*new\s*[\w \.]*\(\s*(?<XSize>\d+)\s*,\s*(?<YSize>\d+)\s*\)\s*;";
-            string pattern2 = @"^[\w \.]*(TabIndex|UseVisualStyleBackColor|Name|AutoSize|Dock|TabStop)\s*.*";
+            // The dropped words are the property right after the control's name, not words inside that name.
+            string pattern2 = @"^[\w \.]*\b" + nameComponent.Split(' ').Last() + @"\.(TabIndex|UseVisualStyleBackColor|Name|AutoSize|Dock|TabStop)\s*.*";
             string pattern4 = @"^[\w \.]*\s*\+=\s*new\s*System\.EventHandler.*";
             // This turns "this.panel1.Controls.Add(this.button1);" into
             // "panel1.Add(this.button1);", which ChangePerent later reads.

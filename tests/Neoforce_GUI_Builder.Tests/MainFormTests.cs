@@ -9,39 +9,38 @@ namespace Neoforce_GUI_Builder.Tests
 {
     public class MainFormTests
     {
-        static readonly string[] Designer =
+        static readonly string[] Designer = Lines(
+            Block("button1",
+                "this.button1.Location = new System.Drawing.Point(12, 30);",
+                "this.button1.Name = \"button1\";",
+                "this.button1.Size = new System.Drawing.Size(75, 23);",
+                "this.button1.Text = \"Go\";",
+                "this.button1.Click += new System.EventHandler(this.button1_Click);"),
+            Block("panel1",
+                "this.panel1.Controls.Add(this.label1);",
+                "this.panel1.Location = new System.Drawing.Point(10, 60);"),
+            Block("label1", "this.label1.Text = \"Hi\";"),
+            Block("linkLabel1", "this.linkLabel1.Text = \"Site\";"),
+            Block("Form1", "this.ClientSize = new System.Drawing.Size(300, 200);", "this.Text = \"Form1\";"),
+            Fields("Button button1", "Panel panel1", "Label label1", "LinkLabel linkLabel1"));
+
+        // A designer block: "// ", "// name", "// ", then the statements.
+        static string[] Block(string name, params string[] statements)
         {
-            "            // ",
-            "            // button1",
-            "            // ",
-            "            this.button1.Location = new System.Drawing.Point(12, 30);",
-            "            this.button1.Name = \"button1\";",
-            "            this.button1.Size = new System.Drawing.Size(75, 23);",
-            "            this.button1.Text = \"Go\";",
-            "            this.button1.Click += new System.EventHandler(this.button1_Click);",
-            "            // ",
-            "            // panel1",
-            "            // ",
-            "            this.panel1.Controls.Add(this.label1);",
-            "            this.panel1.Location = new System.Drawing.Point(10, 60);",
-            "            // ",
-            "            // label1",
-            "            // ",
-            "            this.label1.Text = \"Hi\";",
-            "            // ",
-            "            // linkLabel1",
-            "            // ",
-            "            this.linkLabel1.Text = \"Site\";",
-            "            // ",
-            "            // Form1",
-            "            // ",
-            "            this.ClientSize = new System.Drawing.Size(300, 200);",
-            "            this.Text = \"Form1\";",
-            "        private System.Windows.Forms.Button button1;",
-            "        private System.Windows.Forms.Panel panel1;",
-            "        private System.Windows.Forms.Label label1;",
-            "        private System.Windows.Forms.LinkLabel linkLabel1;",
-        };
+            return new[] { "            // ", "            // " + name, "            // " }
+                .Concat(statements.Select(l => "            " + l)).ToArray();
+        }
+
+        static string[] Fields(params string[] fields)
+        {
+            return new[] { "            // " }
+                .Concat(fields.Select(f => "        private System.Windows.Forms." + f + ";")).ToArray();
+        }
+
+        static string[] Lines(params string[][] parts)
+        {
+            return parts.SelectMany(p => p).ToArray();
+        }
 
         static T Find<T>(Form form, string name) where T : Control
         {
@@ -92,6 +91,46 @@ namespace Neoforce_GUI_Builder.Tests
                 Assert.Equal(new[] { "this.Width = 300;", "this.Height = 200;", "this.Text = \"Form1\";" },
                     lines.Skip(lines.Length - 6).Take(3));
                 Assert.DoesNotContain(lines, l => l.Contains("linkLabel1") || l.Contains("Click") || l.Contains("Name"));
+            }
+        }
+
+        [Fact]
+        public void ConvertLeavesOutUnknownChildOfContainer()
+        {
+            using (var form = new MainForm())
+            {
+                var lines = Convert(form, Lines(
+                    Block("groupBox1",
+                        "this.groupBox1.Controls.Add(this.linkLabel1);",
+                        "this.groupBox1.Location = new System.Drawing.Point(10, 10);",
+                        "this.groupBox1.Text = \"Who\";"),
+                    Block("linkLabel1", "this.linkLabel1.Location = new System.Drawing.Point(5, 50);"),
+                    Block("Form1", "this.Text = \"F\";"),
+                    Fields("GroupBox groupBox1", "LinkLabel linkLabel1")));
+
+                Assert.Contains("groupBox1.Left = 10;", lines);
+                Assert.Contains("this.groupBox1.Text = \"Who\";", lines);
+                Assert.DoesNotContain(lines, l => l.Contains("LinkLabel") || l.Contains("linkLabel1 = new") || l.Contains("linkLabel1."));
+            }
+        }
+
+        [Fact]
+        public void ConvertDropsPropertyWordsOnlyAfterTheControlName()
+        {
+            using (var form = new MainForm())
+            {
+                var lines = Convert(form, Lines(
+                    Block("groupBox1", "this.groupBox1.Controls.Add(this.firstNameLabel);"),
+                    Block("firstNameLabel",
+                        "this.firstNameLabel.AutoSize = true;",
+                        "this.firstNameLabel.Name = \"firstNameLabel\";",
+                        "this.firstNameLabel.TabIndex = 0;",
+                        "this.firstNameLabel.Text = \"First name:\";"),
+                    Block("Form1", "this.Text = \"F\";"),
+                    Fields("GroupBox groupBox1", "Label firstNameLabel")));
+
+                Assert.Contains("this.firstNameLabel.Text = \"First name:\";", lines);
+                Assert.DoesNotContain(lines, l => l.Contains(".AutoSize") || l.Contains(".Name") || l.Contains(".TabIndex"));
             }
         }
 
