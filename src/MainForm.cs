@@ -396,7 +396,18 @@ namespace Neoforce_GUI_Builder
 
         private void linkLabel2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Process.Start("http://builder-author.example/");
+            OpenWebsite("http://builder-author.example/");
+        }
+
+        /// <summary>
+        /// Process.Start with an address fails under Mono on Linux, so there xdg-open gets it.
+        /// </summary>
+        private void OpenWebsite(string address)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                Process.Start("xdg-open", address);
+            else
+                Process.Start(address);
         }
 
         private void openFileButton_Click(object sender, EventArgs e)
@@ -433,12 +444,12 @@ namespace Neoforce_GUI_Builder
 
         private void linkLabel3_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Process.Start("http://builder-author.example/");
+            OpenWebsite("http://builder-author.example/");
         }
 
         private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Process.Start("http://builder-author.example/");
+            OpenWebsite("http://builder-author.example/");
         }
 
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -157,6 +158,24 @@ namespace Neoforce_GUI_Builder.Tests
                 Assert.StartsWith("// Ann ", box[6]);
                 Assert.Equal(box[0], box[7]);
             }
+        }
+
+        [Fact]
+        public void WebsiteLinkOpensThroughXdgOpen()
+        {
+            string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            string script = Path.Combine(dir, "browser.sh"), opened = Path.Combine(dir, "opened");
+            File.WriteAllText(script, "echo \"$1\" > '" + opened + ".tmp' && mv '" + opened + ".tmp' '" + opened + "'\n");
+            Environment.SetEnvironmentVariable("BROWSER", "sh " + script);
+            using (var form = new MainForm())
+            {
+                var link = Find<LinkLabel>(form, "linkLabel2");
+                typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+            }
+            for (int i = 0; i < 100 && !File.Exists(opened); i++)
+                Thread.Sleep(100);
+            Assert.Equal("http://builder-author.example/", File.ReadAllText(opened).Trim());
         }
 
         [Fact]
