@@ -32,6 +32,7 @@ namespace Neoforce_GUI_Builder.Tests
                 .Concat(statements.Select(l => "            " + l)).ToArray();
         }
 
+        // The field declarations, after the "// " that ends the last block.
         static string[] Fields(params string[] fields)
         {
             return new[] { "            // " }
