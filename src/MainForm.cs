@@ -219,6 +219,7 @@ namespace Neoforce_GUI_Builder
                     FormProperties.Add("this.Text = " + ma1.Groups["name"].Value + ";");
                 }
             }
+            sr.Close();
         }
 
         /// <summary>
@@ -244,6 +245,7 @@ namespace Neoforce_GUI_Builder
                             pair.Value.Add(inStr.Trim());                        
                     }
                 }
+                sr.Close();
             }
         }
         /// <summary>

@@ -75,6 +75,7 @@ namespace Neoforce_GUI_Builder.Tests
             {
                 Find<TextBox>(form, "namespaceTextBox").Text = "Game.Ui";
                 Find<TextBox>(form, "classNameTextBox").Text = "LoginWindow";
+                GC.Collect(); // so that no collection in Convert closes a reader it left open
                 var lines = Convert(form, Designer);
 
                 Assert.Contains("namespace Game.Ui", lines);
@@ -93,6 +94,8 @@ namespace Neoforce_GUI_Builder.Tests
                 Assert.Equal(new[] { "this.Width = 300;", "this.Height = 200;", "this.Text = \"Form1\";" },
                     lines.Skip(lines.Length - 6).Take(3));
                 Assert.DoesNotContain(lines, l => l.Contains("linkLabel1") || l.Contains("Click") || l.Contains("Name"));
+                // Convert leaves the designer file closed, so it can be opened for writing again.
+                File.Open(Find<TextBox>(form, "InFileTextBox").Text, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close();
             }
         }
 
