@@ -127,70 +127,72 @@ namespace Neoforce_GUI_Builder
         }
         private void button1_Click(object sender, EventArgs e)
         {
-            StreamReader sr = new StreamReader(InFileTextBox.Text);
-            StreamWriter sw = new StreamWriter(OutFiletextBox.Text);
-            Components.Clear();
-            DeletedComponents.Clear();
-            FormProperties.Clear();
-            AddComments(sw, AuthornameCheB.Checked, authorNameTextBox.Text, 
-                DescriptionCheckBox.Checked, checkBox1.Checked, checkBox2.Checked, DescripTextbox.Lines);
+            using (StreamReader sr = new StreamReader(InFileTextBox.Text))
+            using (StreamWriter sw = new StreamWriter(OutFiletextBox.Text))
+            {
+                Components.Clear();
+                DeletedComponents.Clear();
+                FormProperties.Clear();
+                AddComments(sw, AuthornameCheB.Checked, authorNameTextBox.Text, 
+                    DescriptionCheckBox.Checked, checkBox1.Checked, checkBox2.Checked, DescripTextbox.Lines);
             
-            sw.WriteLine("");
-            sw.WriteLine("using TomShane.Neoforce.Controls;");
-            sw.WriteLine("using Microsoft.Xna.Framework;");
-            sw.WriteLine("namespace "+namespaceTextBox.Text);
-            sw.WriteLine("{");
-            sw.WriteLine("sealed class "+classNameTextBox.Text+" : Window");
-            sw.WriteLine("{");
+                sw.WriteLine("");
+                sw.WriteLine("using TomShane.Neoforce.Controls;");
+                sw.WriteLine("using Microsoft.Xna.Framework;");
+                sw.WriteLine("namespace "+namespaceTextBox.Text);
+                sw.WriteLine("{");
+                sw.WriteLine("sealed class "+classNameTextBox.Text+" : Window");
+                sw.WriteLine("{");
 
-            // ReadProperties and ReadFormProperties open the input file again by path, so closing
-            // this reader does not affect them. The control list must be filled first, since
-            // ReadProperties iterates it.
-            this.ReadControls(Components, sr);
-            sr.Close();
-            this.ReadProperties(Components, sr);
-            this.ReadFormProperties(FormProperties, sr);
-            sr.Close();
-            // Unknown keys are gathered first and removed in a second loop, because removing from
-            // a Dictionary while enumerating it throws.
-            foreach (KeyValuePair<string, List<string>> pair in Components)
-            {
-                if (UnknownControl(pair.Key))
-                    DeletedComponents.Add(pair.Key);
-            }
-            foreach (string s in DeletedComponents)
-            {
-                Components.Remove(s);
-            }
-            foreach (KeyValuePair<string, List<string>> pair in Components)
-            {
-                // Emits a field such as "public Button button1;".
-                sw.WriteLine("public " + pair.Key + ";");
-            }
-            sw.WriteLine("public "+classNameTextBox.Text+"(Manager manager)");
-            sw.WriteLine(" : base(manager)");
-            sw.WriteLine("{");
-            // ConvertProperties must run before ChangePerent. ChangePerent matches the
-            // "name.Add(this.child);" lines and removes the ".Parent = this;" lines that
-            // ConvertProperties creates.
-            foreach (KeyValuePair<string, List<string>> pair in Components)
-                this.ConvertProperties(pair.Key, pair.Value);
-            this.ChangePerent(Components);
-            foreach (KeyValuePair<string, List<string>> pair in Components)
-            {
-                // For "Button button1" this writes "button1 = new Button(manager);".
-                sw.WriteLine(pair.Key.Split(' ').Last() +" = new "+pair.Key.Split(' ').First() + "(manager);");                
-                foreach (string s in pair.Value)
+                // ReadProperties and ReadFormProperties open the input file again by path, so closing
+                // this reader does not affect them. The control list must be filled first, since
+                // ReadProperties iterates it.
+                this.ReadControls(Components, sr);
+                sr.Close();
+                this.ReadProperties(Components, sr);
+                this.ReadFormProperties(FormProperties, sr);
+                sr.Close();
+                // Unknown keys are gathered first and removed in a second loop, because removing from
+                // a Dictionary while enumerating it throws.
+                foreach (KeyValuePair<string, List<string>> pair in Components)
+                {
+                    if (UnknownControl(pair.Key))
+                        DeletedComponents.Add(pair.Key);
+                }
+                foreach (string s in DeletedComponents)
+                {
+                    Components.Remove(s);
+                }
+                foreach (KeyValuePair<string, List<string>> pair in Components)
+                {
+                    // Emits a field such as "public Button button1;".
+                    sw.WriteLine("public " + pair.Key + ";");
+                }
+                sw.WriteLine("public "+classNameTextBox.Text+"(Manager manager)");
+                sw.WriteLine(" : base(manager)");
+                sw.WriteLine("{");
+                // ConvertProperties must run before ChangePerent. ChangePerent matches the
+                // "name.Add(this.child);" lines and removes the ".Parent = this;" lines that
+                // ConvertProperties creates.
+                foreach (KeyValuePair<string, List<string>> pair in Components)
+                    this.ConvertProperties(pair.Key, pair.Value);
+                this.ChangePerent(Components);
+                foreach (KeyValuePair<string, List<string>> pair in Components)
+                {
+                    // For "Button button1" this writes "button1 = new Button(manager);".
+                    sw.WriteLine(pair.Key.Split(' ').Last() +" = new "+pair.Key.Split(' ').First() + "(manager);");                
+                    foreach (string s in pair.Value)
+                        sw.WriteLine(s);
+                    sw.WriteLine();
+                }
+                // Form-level lines come after all controls, so they are set last in the constructor.
+                foreach(string s in FormProperties)
                     sw.WriteLine(s);
-                sw.WriteLine();
+                sw.WriteLine("}");
+                sw.WriteLine("}");
+                sw.WriteLine("}");
+                sw.Close();                      
             }
-            // Form-level lines come after all controls, so they are set last in the constructor.
-            foreach(string s in FormProperties)
-                sw.WriteLine(s);
-            sw.WriteLine("}");
-            sw.WriteLine("}");
-            sw.WriteLine("}");
-            sw.Close();                      
         }
 
         private void ReadFormProperties(List<string> prop, StreamReader sr)
