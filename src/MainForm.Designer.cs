@@ -133,7 +133,7 @@ namespace Neoforce_GUI_Builder
             this.buttonConvert.TabIndex = 0;
             this.buttonConvert.Text = "Convert";
             this.buttonConvert.UseVisualStyleBackColor = true;
-            this.buttonConvert.Click += new System.EventHandler(this.button1_Click);
+            this.buttonConvert.Click += new System.EventHandler(this.buttonConvert_Click);
             this.tabPage3.Controls.Add(this.linkLabel2);
             this.tabPage3.Controls.Add(this.classNameTextBox);
             this.tabPage3.Controls.Add(this.namespaceTextBox);
@@ -289,7 +289,7 @@ namespace Neoforce_GUI_Builder
             this.Name = "MainForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Neoforce GIU Builder";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.MainForm_Load);
             this.tabControl1.ResumeLayout(false);
             this.tabPage1.ResumeLayout(false);
             this.tabPage1.PerformLayout();

@@ -125,7 +125,7 @@ namespace Neoforce_GUI_Builder
                 sw.WriteLine("//****************************************//");
             }
         }
-        private void button1_Click(object sender, EventArgs e)
+        private void buttonConvert_Click(object sender, EventArgs e)
         {
             using (StreamReader sr = new StreamReader(InFileTextBox.Text))
             using (StreamWriter sw = new StreamWriter(OutFiletextBox.Text))
@@ -441,7 +441,7 @@ namespace Neoforce_GUI_Builder
                 buttonConvert.Enabled = true;
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void MainForm_Load(object sender, EventArgs e)
         {
             buttonConvert.Enabled = false;
         }
