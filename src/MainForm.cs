@@ -339,7 +339,7 @@ namespace Neoforce_GUI_Builder
         private void ConvertProperties(string nameComponent, List<string> prop)
         {
             List<string> del = new List<string>();
-            List<string> disconnect = new List<string>();
+            List<string> converted = new List<string>();
             string pattern1 = @"^[\w \.]*Location\s*=\s*new\s*[\w \.]*\(\s*(?<XCoord>\d+)\s*,\s*(?<YCoord>\d+)\s*\)\s*;";
             string pattern3 = @"^[\w \.]*Size\s*=\s*new\s*[\w \.]*\(\s*(?<XSize>\d+)\s*,\s*(?<YSize>\d+)\s*\)\s*;";
             // The dropped words are the property right after the control's name, not words inside that name.
@@ -368,25 +368,25 @@ namespace Neoforce_GUI_Builder
                 if (ma.Success)
                 {
                     del.Add(s);
-                    disconnect.Add(nameComponent.Split(' ').Last() + ".Left = " + ma.Groups["XCoord"].Value + ";");
-                    disconnect.Add(nameComponent.Split(' ').Last() + ".Top = " + ma.Groups["YCoord"].Value + ";");
+                    converted.Add(nameComponent.Split(' ').Last() + ".Left = " + ma.Groups["XCoord"].Value + ";");
+                    converted.Add(nameComponent.Split(' ').Last() + ".Top = " + ma.Groups["YCoord"].Value + ";");
                 }
                 if (ma3.Success)
                 {
                     del.Add(s);
-                    disconnect.Add(nameComponent.Split(' ').Last() + ".Width = " + ma3.Groups["XSize"].Value + ";");
-                    disconnect.Add(nameComponent.Split(' ').Last() + ".Height = " + ma3.Groups["YSize"].Value + ";");
+                    converted.Add(nameComponent.Split(' ').Last() + ".Width = " + ma3.Groups["XSize"].Value + ";");
+                    converted.Add(nameComponent.Split(' ').Last() + ".Height = " + ma3.Groups["YSize"].Value + ";");
                 }
                 if (ma4.Success)
                 {
                     del.Add(s);
-                    disconnect.Add(nameComponent.Split(' ').Last() + ".Add(" + ma4.Groups["name"].Value + ");");                    
+                    converted.Add(nameComponent.Split(' ').Last() + ".Add(" + ma4.Groups["name"].Value + ");");                    
                 }
             }
             // The resulting order is Init first, then converted lines, then the default parent.
             // Lines not matched by any pattern stay ahead of Init.
             prop.Add(nameComponent.Split(' ').Last()+".Init();");
-            prop.AddRange(disconnect);
+            prop.AddRange(converted);
             prop.Add(nameComponent.Split(' ').Last() + ".Parent = this;");
             // Removal happens after the loop, because changing prop while it is being enumerated
             // would throw.
